@@ -47,7 +47,7 @@ namespace Vista_tools
             RegistryKey key = Registry.LocalMachine.CreateSubKey("SYSTEM\\ControlSet001\\Control\\Session Manager\\Memory Management");
             // The stored value is the slider times 128, e.g. 512 gives 65536. It is written as a
             // string, and Load parses it back with Convert.ToInt32.
-            key.SetValue("IoPageLockLimit", (int)(this.trackBar2.Value * 0x80), RegistryValueKind.String);
+            key.SetValue("IoPageLockLimit", Convert.ToString((int)(this.trackBar2.Value * 0x80)), RegistryValueKind.String);
         }
 
         private void Systemfast_Load(object sender, EventArgs e)
