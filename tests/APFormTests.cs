@@ -68,14 +68,7 @@ namespace Vista_tools.Tests
             using (APformnew dialog = new APformnew())
             {
                 dialog.Show();
-                string caption = null;
-                WhenShown("MessageBoxForm", delegate(Form box)
-                {
-                    caption = box.Text;
-                    box.Close();
-                });
-                Field<Button>(dialog, "button2").PerformClick();
-                Assert.AreEqual("提醒", caption);
+                Assert.AreEqual("提醒", Says(dialog, "button2"));
                 Assert.IsTrue(dialog.Visible);
                 Assert.AreEqual(DialogResult.None, dialog.DialogResult);
             }

@@ -66,6 +66,19 @@ namespace Vista_tools.Tests
             timer.Start();
         }
 
+        /// <summary>Clicks a button that shows a MessageBox, closes the box and returns its caption.</summary>
+        protected static string Says(Form form, string button)
+        {
+            string caption = null;
+            WhenShown("MessageBoxForm", delegate(Form box)
+            {
+                caption = box.Text;
+                box.Close();
+            });
+            Field<Button>(form, button).PerformClick();
+            return caption;
+        }
+
         protected static string[] Names(ListView list)
         {
             string[] names = new string[list.Items.Count];

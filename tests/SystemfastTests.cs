@@ -39,18 +39,6 @@ namespace Vista_tools.Tests
             typeof(TrackBar).GetMethod("OnScroll", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(bar, new object[] { EventArgs.Empty });
         }
 
-        private static string Says(Systemfast form, string button)
-        {
-            string caption = null;
-            WhenShown("MessageBoxForm", delegate(Form box)
-            {
-                caption = box.Text;
-                box.Close();
-            });
-            Field<Button>(form, button).PerformClick();
-            return caption;
-        }
-
         [Test]
         public void OpeningShowsTheStoredValuesAndScrollingUpdatesTheLabels()
         {

@@ -68,14 +68,7 @@ namespace Vista_tools.Tests
             {
                 dialog.Show();
                 Field<TextBox>(dialog, "textBox2").Text = "http://www.bing.com/";
-                string caption = null;
-                WhenShown("MessageBoxForm", delegate(Form box)
-                {
-                    caption = box.Text;
-                    box.Close();
-                });
-                Field<Button>(dialog, "button1").PerformClick();
-                Assert.AreEqual("提醒", caption);
+                Assert.AreEqual("提醒", Says(dialog, "button1"));
                 Assert.IsTrue(dialog.Visible);
             }
             Assert.IsEmpty(Directory.GetFiles("URL"));
