@@ -40,6 +40,7 @@ namespace Vista_tools
             RegistryKey key = Registry.LocalMachine.CreateSubKey("SYSTEM\\ControlSet001\\Control\\Session Manager\\Memory Management");
             // Stores the slider value, 0 to 4096, as a DWORD.
             key.SetValue("SecondLevelDataCache", this.trackBar1.Value, RegistryValueKind.DWord);
+            key.Close();
         }
 
         private void button2_Click(object sender, EventArgs e)
@@ -48,34 +49,38 @@ namespace Vista_tools
             // The stored value is the slider times 128, e.g. 512 gives 65536. It is written as a
             // string, and Load parses it back with Convert.ToInt32.
             key.SetValue("IoPageLockLimit", Convert.ToString((int)(this.trackBar2.Value * 0x80)), RegistryValueKind.String);
+            key.Close();
         }
 
         private void Systemfast_Load(object sender, EventArgs e)
         {
             RegistryKey key = Registry.LocalMachine.CreateSubKey("SYSTEM\\ControlSet001\\Control\\Session Manager\\Memory Management");
             // A missing value reads as 1, and 1 or missing both show as 0, the default named in
-            // label5. A stored value above 4096 makes the Value assignment throw.
+            // label5. A stored value above 4096 shows as 4096.
             int num = Convert.ToInt32(key.GetValue("SecondLevelDataCache", 1));
+            key.Close();
             if (num == 1)
             {
                 this.trackBar1.Value = 0;
             }
             else
             {
-                this.trackBar1.Value = num;
+                this.trackBar1.Value = Math.Min(Math.Max(num, this.trackBar1.Minimum), this.trackBar1.Maximum);
             }
             this.label1.Text = Convert.ToString((int)this.trackBar1.Value);
             RegistryKey key2 = Registry.LocalMachine.CreateSubKey("SYSTEM\\ControlSet001\\Control\\Session Manager\\Memory Management");
             // The same sentinel 1 maps to 512, the slider minimum. Otherwise the value divided by
-            // 128 must land in 512 to 4096, so stored values below 65536 or above 524415 throw.
+            // 128 is shown within 512 to 4096, the nearest end for stored values outside
+            // 65536 to 524415.
             int num2 = Convert.ToInt32(key2.GetValue("IoPageLockLimit", 1));
+            key2.Close();
             if (num2 == 1)
             {
                 this.trackBar2.Value = 0x200;
             }
             else
             {
-                this.trackBar2.Value = num2 / 0x80;
+                this.trackBar2.Value = Math.Min(Math.Max(num2 / 0x80, this.trackBar2.Minimum), this.trackBar2.Maximum);
             }
             this.label4.Text = Convert.ToString((int)this.trackBar2.Value);
         }
@@ -94,8 +99,8 @@ namespace Vista_tools
         {
             // With DWord kind, SetValue converts string arguments such as "0" to numbers.
             Registry.LocalMachine.CreateSubKey("SYSTEM\\ControlSet001\\Control\\CrashControl").SetValue("LogEvent", "0", RegistryValueKind.DWord);
-            Registry.LocalMachine.CreateSubKey("SYSTEM\\ControlSet001\\Control\\CrashControl\\Class\\{4D36E96A-E325-11CE-BFC1-08002BE10318}\\0001").SetValue("UserMasterDeviceType", "3", RegistryValueKind.DWord);
-            Registry.LocalMachine.CreateSubKey("SYSTEM\\ControlSet001\\Control\\CrashControl\\Class\\{4D36E96A-E325-11CE-BFC1-08002BE10318}\\0002").SetValue("UserMasterDeviceType", "3", RegistryValueKind.DWord);
+            Registry.LocalMachine.CreateSubKey("SYSTEM\\ControlSet001\\Control\\Class\\{4D36E96A-E325-11CE-BFC1-08002BE10318}\\0001").SetValue("UserMasterDeviceType", "3", RegistryValueKind.DWord);
+            Registry.LocalMachine.CreateSubKey("SYSTEM\\ControlSet001\\Control\\Class\\{4D36E96A-E325-11CE-BFC1-08002BE10318}\\0002").SetValue("UserMasterDeviceType", "3", RegistryValueKind.DWord);
             Registry.LocalMachine.CreateSubKey("SYSTEM\\ControlSet001\\Control\\Session Manager\\Memory Management\\PrefetchParameters").SetValue("EnablePrefetcher", "0", RegistryValueKind.DWord);
             // ReportBootOk is kept as a string value here and in the restore.
             Registry.LocalMachine.CreateSubKey("SOFTWARE\\Microsoft\\Windows NT\\CurrentVersion\\Winlogon").SetValue("ReportBootOk", "0", RegistryValueKind.String);
@@ -106,10 +111,9 @@ namespace Vista_tools
             Registry.LocalMachine.CreateSubKey("SYSTEM\\ControlSet001\\Control\\Session Manager").SetValue("BootExecute", new string[0], RegistryValueKind.MultiString);
             try
             {
-                // The leading backslash makes the path relative to the root of the current drive.
-                // A file that cannot be deleted ends the loop silently, while the registry changes
-                // above already stand.
-                DirectoryInfo info = new DirectoryInfo(@"\Windows\Prefetch");
+                // The Windows folder's Prefetch, on whichever drive the system is. A file that cannot
+                // be deleted ends the loop silently, while the registry changes above already stand.
+                DirectoryInfo info = new DirectoryInfo(Environment.ExpandEnvironmentVariables(@"%SystemRoot%\Prefetch"));
                 foreach (FileInfo info2 in info.GetFiles())
                 {
                     info2.Delete();
@@ -127,8 +131,8 @@ namespace Vista_tools
             // deleted.
             Registry.LocalMachine.CreateSubKey("SYSTEM\\ControlSet001\\Control\\CrashControl").SetValue("LogEvent", "1", RegistryValueKind.DWord);
             // Passing false means a missing value is ignored instead of throwing.
-            Registry.LocalMachine.CreateSubKey("SYSTEM\\ControlSet001\\Control\\CrashControl\\Class\\{4D36E96A-E325-11CE-BFC1-08002BE10318}\\0001").DeleteValue("UserMasterDeviceType", false);
-            Registry.LocalMachine.CreateSubKey("SYSTEM\\ControlSet001\\Control\\CrashControl\\Class\\{4D36E96A-E325-11CE-BFC1-08002BE10318}\\0002").DeleteValue("UserMasterDeviceType", false);
+            Registry.LocalMachine.CreateSubKey("SYSTEM\\ControlSet001\\Control\\Class\\{4D36E96A-E325-11CE-BFC1-08002BE10318}\\0001").DeleteValue("UserMasterDeviceType", false);
+            Registry.LocalMachine.CreateSubKey("SYSTEM\\ControlSet001\\Control\\Class\\{4D36E96A-E325-11CE-BFC1-08002BE10318}\\0002").DeleteValue("UserMasterDeviceType", false);
             Registry.LocalMachine.CreateSubKey("SYSTEM\\ControlSet001\\Control\\Session Manager\\Memory Management\\PrefetchParameters").SetValue("EnablePrefetcher", "2", RegistryValueKind.DWord);
             Registry.LocalMachine.CreateSubKey("SOFTWARE\\Microsoft\\Windows NT\\CurrentVersion\\Winlogon").SetValue("ReportBootOk", "1", RegistryValueKind.String);
             Registry.LocalMachine.CreateSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\policies\\system").DeleteValue("SynchronousMachineGroupPolicy", false);

@@ -11,7 +11,7 @@ namespace Vista_tools.Tests
     {
         private const string Memory = "SYSTEM\\ControlSet001\\Control\\Session Manager\\Memory Management";
         private const string Crash = "SYSTEM\\ControlSet001\\Control\\CrashControl";
-        private const string Display = Crash + "\\Class\\{4D36E96A-E325-11CE-BFC1-08002BE10318}\\000";
+        private const string Display = "SYSTEM\\ControlSet001\\Control\\Class\\{4D36E96A-E325-11CE-BFC1-08002BE10318}\\000";
         private const string Policies = "SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\policies\\system";
 
         private static RegistryKey Key(string name)
@@ -56,6 +56,13 @@ namespace Vista_tools.Tests
                 Slide(form, "trackBar1", 2048);
                 Slide(form, "trackBar2", 640);
                 Assert.AreEqual(new[] { "2048", "640" }, Shown(form));
+            }
+            // Values set elsewhere, beyond the sliders' ranges, show at the nearest end.
+            Key(Memory).SetValue("SecondLevelDataCache", 8192, RegistryValueKind.DWord);
+            Key(Memory).SetValue("IoPageLockLimit", "8388608", RegistryValueKind.String);
+            using (Systemfast form = Open())
+            {
+                Assert.AreEqual(new[] { "4096", "4096" }, Shown(form));
             }
         }
 
