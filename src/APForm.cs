@@ -26,6 +26,8 @@ namespace Vista_tools
         public static extern int SHGetFileInfo(string pszPath, uint dwFileAttributes, ref SHFILEINFO psfi, uint cbFileInfo, uint uFlags);
         [DllImport("dwmapi.dll", EntryPoint="DwmExtendFrameIntoClientArea")]
         public static extern int DwmExtendFrameIntoClientArea(IntPtr hwnd, ref MARGINS pMarInset);
+        [DllImport("User32.dll", EntryPoint="DestroyIcon")]
+        public static extern bool DestroyIcon(IntPtr hIcon);
         private IContainer components = null;
 
         public APForm()
@@ -36,16 +38,15 @@ namespace Vista_tools
         private void APForm_Load(object sender, EventArgs e)
         {
             this.listView1.Items.Clear();
-            // Icons are loaded in a first pass so the second pass can use the running item count
-            // as the image index. This pairing holds only while SetIcon adds exactly one image per
-            // file, in the same enumeration order.
+            // Icons are loaded in a first pass, each under its file's full name, and the second
+            // pass names that key, so a file without an icon shows none and shifts no other.
             foreach (FileInfo info in new DirectoryInfo("Soft").GetFiles("*.lnk"))
             {
                  this.SetIcon(this.imageList1, info.FullName.ToString(), true);
             }
             foreach (FileInfo info in new DirectoryInfo("Soft").GetFiles("*.lnk"))
             {
-                this.listView1.Items.Add(info.Name.Replace(".lnk", ""), this.listView1.Items.Count);
+                this.listView1.Items.Add(Path.GetFileNameWithoutExtension(info.Name), info.FullName);
             }
             // Extends the glass frame up from the bottom edge to cover the list plus three pixels.
             MARGINS pMarInset = new MARGINS();
@@ -74,8 +75,7 @@ namespace Vista_tools
                 info2.CopyTo("Soft\\" + info2.Name, true);
             }
             this.listView1.Items.Clear();
-            // Images are cleared along with items so indices restart at zero and stay aligned with
-            // the rebuilt list.
+            // Images are cleared along with items, and the rebuilt list keys them afresh.
             this.imageList1.Images.Clear();
             DirectoryInfo info3 = new DirectoryInfo("Soft");
             foreach (FileInfo info4 in info3.GetFiles("*.lnk"))
@@ -84,7 +84,7 @@ namespace Vista_tools
             }
             foreach (FileInfo info4 in info3.GetFiles("*.lnk"))
             {
-                this.listView1.Items.Add(info4.Name.Replace(".lnk", ""), this.listView1.Items.Count);
+                this.listView1.Items.Add(Path.GetFileNameWithoutExtension(info4.Name), info4.FullName);
             }
             base.Refresh();
         }
@@ -104,9 +104,10 @@ namespace Vista_tools
                 }
                 foreach (FileInfo info9 in info.GetFiles("*.lnk"))
                 {
-                    this.listView1.Items.Add(info9.Name.Replace(".lnk", ""), this.listView1.Items.Count);
+                    this.listView1.Items.Add(Path.GetFileNameWithoutExtension(info9.Name), info9.FullName);
                 }
             }
+            form.Dispose();
         }
 
         private void 删除ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -153,21 +154,22 @@ namespace Vista_tools
         }
 
         /// <summary>
-        /// Adds the shell icon of FileName to imageList, and tf only selects which flag value is
-        /// passed. A zero return or any exception adds nothing.
+        /// Adds the shell icon of FileName to imageList under the key FileName, and tf only selects
+        /// which flag value is passed. A zero return or any exception adds nothing.
         /// </summary>
         protected virtual void SetIcon(ImageList imageList, string FileName, bool tf)
         {
             SHFILEINFO psfi = new SHFILEINFO();
             if (tf)
             {
-                int num = SHGetFileInfo(FileName, 0, ref psfi, 100, 0x4100);
+                int num = SHGetFileInfo(FileName, 0, ref psfi, (uint)Marshal.SizeOf(psfi), 0x4100);
                 try
                 {
                     if (num > 0)
                     {
                         Icon icon = Icon.FromHandle(psfi.hIcon);
-                        imageList.Images.Add(icon);
+                        imageList.Images.Add(FileName, icon);
+                        DestroyIcon(psfi.hIcon);
                     }
                 }
                 catch
@@ -176,13 +178,14 @@ namespace Vista_tools
             }
             else
             {
-                int num = SHGetFileInfo(FileName, 0, ref psfi, 100, 0x101);
+                int num = SHGetFileInfo(FileName, 0, ref psfi, (uint)Marshal.SizeOf(psfi), 0x101);
                 try
                 {
                     if (num > 0)
                     {
                         Icon icon = Icon.FromHandle(psfi.hIcon);
-                        imageList.Images.Add(icon);
+                        imageList.Images.Add(FileName, icon);
+                        DestroyIcon(psfi.hIcon);
                     }
                 }
                 catch
@@ -283,8 +286,10 @@ namespace Vista_tools
             public IntPtr hIcon;
             public int iIcon;
             public uint dwAttributes;
-            public char szDisplayName;
-            public char szTypeName;
+            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 260)]
+            public string szDisplayName;
+            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 80)]
+            public string szTypeName;
         }
 
         /// <summary>

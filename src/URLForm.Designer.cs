@@ -196,7 +196,7 @@ namespace Vista_tools
             this.ultraFormattedLinkLabel35.Size = new System.Drawing.Size(40, 14);
             this.ultraFormattedLinkLabel35.TabIndex = 40;
             this.ultraFormattedLinkLabel35.TabStop = true;
-            this.ultraFormattedLinkLabel35.Value = "<a title=\"易趣网\" href=\"www.eachnet.com/\">易趣网</a>";
+            this.ultraFormattedLinkLabel35.Value = "<a title=\"易趣网\" href=\"http://www.eachnet.com/\">易趣网</a>";
             // 
             // ultraFormattedLinkLabel34
             // 

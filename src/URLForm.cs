@@ -31,7 +31,7 @@ namespace Vista_tools
                
                 // The shown text is the file name minus ".url". Open and delete rebuild the path
                 // from it, so the two must stay in step.
-                listView1.Items.Add(info2.Name.Replace(".url", ""), 0);
+                listView1.Items.Add(Path.GetFileNameWithoutExtension(info2.Name), 0);
             }
         }
 
@@ -86,13 +86,13 @@ namespace Vista_tools
             {
                 this.listView1.Items.Clear();
                 DirectoryInfo info = new DirectoryInfo("URL");
-                // This lists every file in the folder, not only *.url.
-                FileInfo[] files = info.GetFiles();
+                FileInfo[] files = info.GetFiles("*.url");
                 foreach (FileInfo info2 in files)
                 {
-                    this.listView1.Items.Add(info2.Name.Replace(".url", ""), 0);
+                    this.listView1.Items.Add(Path.GetFileNameWithoutExtension(info2.Name), 0);
                 }
             }
+            form.Dispose();
         }
 
         private void ultraButton1_Click(object sender, EventArgs e)
@@ -100,6 +100,7 @@ namespace Vista_tools
             RegistryKey hkml = Registry.CurrentUser;
             RegistryKey software = hkml.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Explorer\\User Shell Folders");
             string favorite = System.Convert.ToString(software.GetValue("Favorites"));
+            software.Close();
 
             DirectoryInfo TheFolder = new DirectoryInfo(favorite);
             FileInfo[] urlfiles = TheFolder.GetFiles("*.url");
@@ -111,10 +112,10 @@ namespace Vista_tools
                 }
             this.listView1.Items.Clear();
             DirectoryInfo info1 = new DirectoryInfo("URL");
-            FileInfo[] files = info1.GetFiles();
+            FileInfo[] files = info1.GetFiles("*.url");
             foreach (FileInfo info2 in files)
             {
-                this.listView1.Items.Add(info2.Name.Replace(".url", ""), 0);
+                this.listView1.Items.Add(Path.GetFileNameWithoutExtension(info2.Name), 0);
             }
         }
 
