@@ -48,7 +48,7 @@ namespace Vista_tools
             RegistryKey key = Registry.LocalMachine.CreateSubKey("SYSTEM\\ControlSet001\\Control\\Session Manager\\Memory Management");
             // The stored value is the slider times 128, e.g. 512 gives 65536. It is written as a
             // string, and Load parses it back with Convert.ToInt32.
-            key.SetValue("IoPageLockLimit", Convert.ToString((int)(this.trackBar2.Value * 0x80)), RegistryValueKind.String);
+            key.SetValue("IoPageLockLimit", Convert.ToString(this.trackBar2.Value * 128), RegistryValueKind.String);
             key.Close();
         }
 
@@ -57,42 +57,42 @@ namespace Vista_tools
             RegistryKey key = Registry.LocalMachine.CreateSubKey("SYSTEM\\ControlSet001\\Control\\Session Manager\\Memory Management");
             // A missing value reads as 1, and 1 or missing both show as 0, the default named in
             // label5. A stored value above 4096 shows as 4096.
-            int num = Convert.ToInt32(key.GetValue("SecondLevelDataCache", 1));
+            int secondLevelDataCache = Convert.ToInt32(key.GetValue("SecondLevelDataCache", 1));
             key.Close();
-            if (num == 1)
+            if (secondLevelDataCache == 1)
             {
                 this.trackBar1.Value = 0;
             }
             else
             {
-                this.trackBar1.Value = Math.Min(Math.Max(num, this.trackBar1.Minimum), this.trackBar1.Maximum);
+                this.trackBar1.Value = Math.Min(Math.Max(secondLevelDataCache, this.trackBar1.Minimum), this.trackBar1.Maximum);
             }
-            this.label1.Text = Convert.ToString((int)this.trackBar1.Value);
+            this.label1.Text = Convert.ToString(this.trackBar1.Value);
             RegistryKey key2 = Registry.LocalMachine.CreateSubKey("SYSTEM\\ControlSet001\\Control\\Session Manager\\Memory Management");
             // The same sentinel 1 maps to 512, the slider minimum. Otherwise the value divided by
             // 128 is shown within 512 to 4096, the nearest end for stored values outside
             // 65536 to 524415.
-            int num2 = Convert.ToInt32(key2.GetValue("IoPageLockLimit", 1));
+            int ioPageLockLimit = Convert.ToInt32(key2.GetValue("IoPageLockLimit", 1));
             key2.Close();
-            if (num2 == 1)
+            if (ioPageLockLimit == 1)
             {
-                this.trackBar2.Value = 0x200;
+                this.trackBar2.Value = this.trackBar2.Minimum;
             }
             else
             {
-                this.trackBar2.Value = Math.Min(Math.Max(num2 / 0x80, this.trackBar2.Minimum), this.trackBar2.Maximum);
+                this.trackBar2.Value = Math.Min(Math.Max(ioPageLockLimit / 128, this.trackBar2.Minimum), this.trackBar2.Maximum);
             }
-            this.label4.Text = Convert.ToString((int)this.trackBar2.Value);
+            this.label4.Text = Convert.ToString(this.trackBar2.Value);
         }
 
         private void trackBar1_Scroll(object sender, EventArgs e)
         {
-            this.label1.Text = Convert.ToString((int)this.trackBar1.Value);
+            this.label1.Text = Convert.ToString(this.trackBar1.Value);
         }
 
         private void trackBar2_Scroll(object sender, EventArgs e)
         {
-            this.label4.Text = Convert.ToString((int)this.trackBar2.Value);
+            this.label4.Text = Convert.ToString(this.trackBar2.Value);
         }
 
         private void ultraButton1_Click(object sender, EventArgs e)
@@ -113,10 +113,10 @@ namespace Vista_tools
             {
                 // The Windows folder's Prefetch, on whichever drive the system is. A file that cannot
                 // be deleted ends the loop silently, while the registry changes above already stand.
-                DirectoryInfo info = new DirectoryInfo(Environment.ExpandEnvironmentVariables(@"%SystemRoot%\Prefetch"));
-                foreach (FileInfo info2 in info.GetFiles())
+                DirectoryInfo prefetch = new DirectoryInfo(Environment.ExpandEnvironmentVariables(@"%SystemRoot%\Prefetch"));
+                foreach (FileInfo file in prefetch.GetFiles())
                 {
-                    info2.Delete();
+                    file.Delete();
                 }
             }
             catch
