@@ -42,7 +42,7 @@ namespace Vista_tools
             // pass names that key, so a file without an icon shows none and shifts no other.
             foreach (FileInfo info in new DirectoryInfo("Soft").GetFiles("*.lnk"))
             {
-                 this.SetIcon(this.imageList1, info.FullName.ToString(), true);
+                this.SetIcon(this.imageList1, info.FullName, true);
             }
             foreach (FileInfo info in new DirectoryInfo("Soft").GetFiles("*.lnk"))
             {
@@ -54,12 +54,11 @@ namespace Vista_tools
             pMarInset.cxRightWidth = 0;
             pMarInset.cyBottomHeight = this.listView1.Height + 3;
             pMarInset.cyTopHeight = 0;
-            IntPtr hwnd = this.Handle;
-            int num2 = DwmExtendFrameIntoClientArea(hwnd, ref pMarInset);
+            int hresult = DwmExtendFrameIntoClientArea(this.Handle, ref pMarInset);
             // Black paints as glass on the extended frame. A negative HRESULT means the frame was
             // not extended, so the list falls back to white.
             this.listView1.BackColor = Color.Black;
-            if (num2 < 0)
+            if (hresult < 0)
             {
                 this.listView1.BackColor = Color.White;
             }
@@ -67,24 +66,24 @@ namespace Vista_tools
 
         private void ultraButton1_Click(object sender, EventArgs e)
         {
-            DirectoryInfo info = new DirectoryInfo(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
+            DirectoryInfo desktop = new DirectoryInfo(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
             // Overwrites shortcuts of the same name already in "Soft". Only the current user's
             // desktop is read.
-            foreach (FileInfo info2 in info.GetFiles("*.lnk"))
+            foreach (FileInfo shortcut in desktop.GetFiles("*.lnk"))
             {
-                info2.CopyTo("Soft\\" + info2.Name, true);
+                shortcut.CopyTo("Soft\\" + shortcut.Name, true);
             }
             this.listView1.Items.Clear();
             // Images are cleared along with items, and the rebuilt list keys them afresh.
             this.imageList1.Images.Clear();
-            DirectoryInfo info3 = new DirectoryInfo("Soft");
-            foreach (FileInfo info4 in info3.GetFiles("*.lnk"))
+            DirectoryInfo info = new DirectoryInfo("Soft");
+            foreach (FileInfo file in info.GetFiles("*.lnk"))
             {
-                this.SetIcon(this.imageList1, info4.FullName.ToString(), true);
+                this.SetIcon(this.imageList1, file.FullName, true);
             }
-            foreach (FileInfo info4 in info3.GetFiles("*.lnk"))
+            foreach (FileInfo file in info.GetFiles("*.lnk"))
             {
-                this.listView1.Items.Add(Path.GetFileNameWithoutExtension(info4.Name), info4.FullName);
+                this.listView1.Items.Add(Path.GetFileNameWithoutExtension(file.Name), file.FullName);
             }
             base.Refresh();
         }
@@ -98,13 +97,13 @@ namespace Vista_tools
                 this.listView1.Items.Clear();
                 this.imageList1.Images.Clear();
                 DirectoryInfo info = new DirectoryInfo("Soft");
-                foreach (FileInfo info2 in info.GetFiles("*.lnk"))
+                foreach (FileInfo file in info.GetFiles("*.lnk"))
                 {
-                    this.SetIcon(this.imageList1, info2.FullName.ToString(), true);
+                    this.SetIcon(this.imageList1, file.FullName, true);
                 }
-                foreach (FileInfo info9 in info.GetFiles("*.lnk"))
+                foreach (FileInfo file in info.GetFiles("*.lnk"))
                 {
-                    this.listView1.Items.Add(Path.GetFileNameWithoutExtension(info9.Name), info9.FullName);
+                    this.listView1.Items.Add(Path.GetFileNameWithoutExtension(file.Name), file.FullName);
                 }
             }
             form.Dispose();
@@ -144,7 +143,7 @@ namespace Vista_tools
             {
                 // With one-click activation the focused item is the one just clicked. Starting the
                 // .lnk path lets the shell resolve the shortcut target.
-                string text = this.listView1.FocusedItem.Text.ToString();
+                string text = this.listView1.FocusedItem.Text;
                 string path = Path.Combine("Soft", text + ".lnk");
                 Process.Start(path);
             }
@@ -154,18 +153,18 @@ namespace Vista_tools
         }
 
         /// <summary>
-        /// Adds the shell icon of FileName to imageList under the key FileName, and tf only selects
-        /// which flag value is passed. A zero return or any exception adds nothing.
+        /// Adds the shell icon of FileName to imageList under the key FileName, the large icon or,
+        /// without largeIcon, the small one. A zero return or any exception adds nothing.
         /// </summary>
-        protected virtual void SetIcon(ImageList imageList, string FileName, bool tf)
+        protected virtual void SetIcon(ImageList imageList, string FileName, bool largeIcon)
         {
             SHFILEINFO psfi = new SHFILEINFO();
-            if (tf)
+            if (largeIcon)
             {
-                int num = SHGetFileInfo(FileName, 0, ref psfi, (uint)Marshal.SizeOf(psfi), 0x4100);
+                int result = SHGetFileInfo(FileName, 0, ref psfi, (uint)Marshal.SizeOf(psfi), 0x4100);
                 try
                 {
-                    if (num > 0)
+                    if (result > 0)
                     {
                         Icon icon = Icon.FromHandle(psfi.hIcon);
                         imageList.Images.Add(FileName, icon);
@@ -178,10 +177,10 @@ namespace Vista_tools
             }
             else
             {
-                int num = SHGetFileInfo(FileName, 0, ref psfi, (uint)Marshal.SizeOf(psfi), 0x101);
+                int result = SHGetFileInfo(FileName, 0, ref psfi, (uint)Marshal.SizeOf(psfi), 0x101);
                 try
                 {
-                    if (num > 0)
+                    if (result > 0)
                     {
                         Icon icon = Icon.FromHandle(psfi.hIcon);
                         imageList.Images.Add(FileName, icon);
