@@ -26,12 +26,12 @@ namespace Vista_tools
             // "URL" is relative to the current directory and must exist, or GetFiles throws.
             DirectoryInfo info = new DirectoryInfo("URL");
             FileInfo[] files = info.GetFiles("*.url");
-            foreach (FileInfo info2 in files)
+            foreach (FileInfo file in files)
             {
                
                 // The shown text is the file name minus ".url". Open and delete rebuild the path
                 // from it, so the two must stay in step.
-                listView1.Items.Add(Path.GetFileNameWithoutExtension(info2.Name), 0);
+                listView1.Items.Add(Path.GetFileNameWithoutExtension(file.Name), 0);
             }
         }
 
@@ -43,7 +43,7 @@ namespace Vista_tools
         {
             try
             {
-                string text = listView1.FocusedItem.Text.ToString();
+                string text = listView1.FocusedItem.Text;
                 string fileName = Path.Combine("URL", text + ".url");
                 System.Diagnostics.Process.Start(fileName);
             }
@@ -87,9 +87,9 @@ namespace Vista_tools
                 this.listView1.Items.Clear();
                 DirectoryInfo info = new DirectoryInfo("URL");
                 FileInfo[] files = info.GetFiles("*.url");
-                foreach (FileInfo info2 in files)
+                foreach (FileInfo file in files)
                 {
-                    this.listView1.Items.Add(Path.GetFileNameWithoutExtension(info2.Name), 0);
+                    this.listView1.Items.Add(Path.GetFileNameWithoutExtension(file.Name), 0);
                 }
             }
             form.Dispose();
@@ -97,10 +97,9 @@ namespace Vista_tools
 
         private void ultraButton1_Click(object sender, EventArgs e)
         {
-            RegistryKey hkml = Registry.CurrentUser;
-            RegistryKey software = hkml.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Explorer\\User Shell Folders");
-            string favorite = System.Convert.ToString(software.GetValue("Favorites"));
-            software.Close();
+            RegistryKey shellFolders = Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Explorer\\User Shell Folders");
+            string favorite = System.Convert.ToString(shellFolders.GetValue("Favorites"));
+            shellFolders.Close();
 
             DirectoryInfo TheFolder = new DirectoryInfo(favorite);
             FileInfo[] urlfiles = TheFolder.GetFiles("*.url");
@@ -111,11 +110,11 @@ namespace Vista_tools
                     file.CopyTo("URL\\" + file.Name, true);
                 }
             this.listView1.Items.Clear();
-            DirectoryInfo info1 = new DirectoryInfo("URL");
-            FileInfo[] files = info1.GetFiles("*.url");
-            foreach (FileInfo info2 in files)
+            DirectoryInfo info = new DirectoryInfo("URL");
+            FileInfo[] files = info.GetFiles("*.url");
+            foreach (FileInfo file in files)
             {
-                this.listView1.Items.Add(Path.GetFileNameWithoutExtension(info2.Name), 0);
+                this.listView1.Items.Add(Path.GetFileNameWithoutExtension(file.Name), 0);
             }
         }
 
